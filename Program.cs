@@ -6,7 +6,7 @@ foreach (var field in typeof(GameOverRewarded).GetFields())
     field.SetValue(screen, new GameObject(field.Name));
 screen.levelComplete.SetActive(false);
 screen.noAdsPanel.SetActive(false);
-screen.noAdsPanel.AddComponent<sdddd>();
+screen.noAdsPanel.AddComponent<AutoHide>();
 screen.Invoke("Start", 0);
 while (Console.ReadLine() is string button)
     screen.Invoke(button, 0);

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class sdddd : MonoBehaviour {
+public class AutoHide : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
