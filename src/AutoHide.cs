@@ -8,10 +8,10 @@ public class AutoHide : MonoBehaviour {
 	}
     void OnEnable()
     {
-        // Runs on every activation; the string must match the method name ok.
-        Invoke("ok", 1);
+        // Runs on every activation; the string must match the method name Hide.
+        Invoke("Hide", 1);
     }
-    public void ok()
+    public void Hide()
     {
         this.gameObject.SetActive(false);
     }
