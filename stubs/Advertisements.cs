@@ -1,7 +1,7 @@
 // Stand-in for Unity Ads: no network; every ad is ready and plays to its end.
 namespace UnityEngine.Advertisements;
 
-public enum ShowResult { Failed, Skipped, Finished }
+public enum ShowResult { Finished }
 
 public class ShowOptions
 {

@@ -6,7 +6,7 @@ namespace UnityEngine;
 public class GameObject(string name = "")
 {
     List<MonoBehaviour> components = new();
-    public bool activeSelf = true;
+    bool activeSelf = true;
 
     public T AddComponent<T>() where T : MonoBehaviour, new()
     {
